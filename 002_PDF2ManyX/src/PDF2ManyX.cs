@@ -19,6 +19,12 @@ namespace PDF2ManyX {
         [DispId(201)]
         void OnPassword([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password, [In, Out] ref bool Continue);
     }
+    [ComEventInterface(typeof(IgtPDF2ManyXEvents), typeof(IgtPDF2ManyXEvents_EventProvider))]
+    [TypeLibType(((short)16))]
+    [ComVisible(false)]
+    public interface IgtPDF2ManyXEvents_Event {
+        event IgtPDF2ManyXEvents_OnPasswordEventHandler OnPassword;
+    }
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class IgtPDF2ManyXEvents_SinkHelper : IgtPDF2ManyXEvents {
         public int m_dwCookie;
@@ -143,9 +149,8 @@ namespace PDF2ManyX {
         }
     }
     /// <summary>
-    /// TypeLibType 16 marks the delegate hidden, and it is not visible to COM.
+    /// The delegate is not visible to COM.
     /// </summary>
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void IgtPDF2ManyXEvents_OnPasswordEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password, [In, Out] ref bool Continue);
     /// <summary>
@@ -202,6 +207,70 @@ namespace PDF2ManyX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(246)]
         bool ActivateLicense([In()] [MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+        [DispId(202)]
+        string InputPDFFile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(203)]
+        string OutputFileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(204)]
+        TgtEMailInfoX DocEmailSettings { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(205)]
+        string DocInfoAuthor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(206)]
+        string DocInfoCreator { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(207)]
+        string DocInfoKeywords { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(208)]
+        string DocInfoSubject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(209)]
+        string DocInfoTitle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(211)]
+        bool OpenAfterCreate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(213)]
+        bool PrefRenderShape { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(212)]
+        bool PrefRenderText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(214)]
+        bool PrefRenderImage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(215)]
+        TgtUnitTypeX MeasurementUnit { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(217)]
+        uint BackgroundColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(218)]
+        stdole.IPictureDisp BackgroundImage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(219)]
+        bool PrefProcessAfterEachPage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(220)]
+        TgtBackgroundImageDisplayTypeX BackgroundImageDisplayType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(221)]
+        TRTFProps RTFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(222)]
+        TTXTProps TXTOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(223)]
+        THTMLProps HTMLOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(225)]
+        string PagesToRender { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(226)]
+        TEMFPropsX EMFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(227)]
+        TWMFPropsX WMFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(228)]
+        TTIFFPropsX TIFFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(240)]
+        TXHTMLPropsX XHTMLOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(241)]
+        TJPEGPropsX JPEGOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(242)]
+        TBMPPropsX BMPOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(243)]
+        TExcelPropsX ExcelOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(244)]
+        TPNGPropsX PNGOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(216)]
+        TgtBorderX PageBorder { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(210)]
+        object InputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(247)]
+        object OutputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
     [Guid("E6173BD9-D2E9-4AF8-B8E7-08A774800660"), TypeLibType(((short)4160))]
     [ComImport()]
@@ -218,6 +287,60 @@ namespace PDF2ManyX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(213)]
         void ClearRecipientList();
+    }
+    [ComImport(), Guid("73355322-CF20-4608-BDA4-0EC7399CF6B5"), CoClass(typeof(gtPDF2ManyXClass))]
+    public interface gtPDF2ManyX : IgtPDF2ManyX, IgtPDF2ManyXEvents_Event {
+    }
+    [ComImport(), Guid("E6173BD9-D2E9-4AF8-B8E7-08A774800660"), CoClass(typeof(TgtEMailInfoXClass))]
+    public interface TgtEMailInfoX : IgtEMailInfoX {
+    }
+    [Guid("F25C3C19-F7B2-4BD4-AB08-E70FD0F459B9"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TRTFProps {
+    }
+    [Guid("8A716B34-D3EE-408C-B5FB-719F7FF1A4A3"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TTXTProps {
+    }
+    [Guid("6EEC7961-DF3C-4D56-90C4-9DA6045B3E0A"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface THTMLProps {
+    }
+    [Guid("C1829281-CEAD-4996-9ABA-C8B894923F16"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TEMFPropsX {
+    }
+    [Guid("E2ED3488-B55A-4D25-B706-7DBBA44340B3"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TWMFPropsX {
+    }
+    [Guid("BD914A36-063A-4F17-B4F3-B70567633576"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TTIFFPropsX {
+    }
+    [Guid("7BD013D5-3235-4663-96A2-9B0203DA1D2A"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TXHTMLPropsX {
+    }
+    [Guid("994950DD-20F7-4464-A40E-152688FD958F"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TJPEGPropsX {
+    }
+    [Guid("78E19D42-88DB-49F6-B174-A2A91EFFE29F"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TBMPPropsX {
+    }
+    [Guid("27A50889-3121-49D5-A0D1-96C9AF9BF0EC"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TExcelPropsX {
+    }
+    [Guid("B572A70A-DD1B-4627-A783-DBCE03A0E2FE"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TPNGPropsX {
+    }
+    [Guid("E51BA9D6-906A-4F4E-87B7-12ACDEB226EB"), TypeLibType(((short)4160))]
+    [ComImport()]
+    public interface TgtBorderX {
     }
     /// <summary>
     /// TypeLibType 38 combines creatable, licensed and control.
@@ -280,6 +403,71 @@ namespace PDF2ManyX {
         [DispId(246)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool ActivateLicense([In()] [MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+        public virtual extern event IgtPDF2ManyXEvents_OnPasswordEventHandler OnPassword;
+        [DispId(202)]
+        public virtual extern string InputPDFFile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(203)]
+        public virtual extern string OutputFileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(204)]
+        public virtual extern TgtEMailInfoX DocEmailSettings { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(205)]
+        public virtual extern string DocInfoAuthor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(206)]
+        public virtual extern string DocInfoCreator { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(207)]
+        public virtual extern string DocInfoKeywords { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(208)]
+        public virtual extern string DocInfoSubject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(209)]
+        public virtual extern string DocInfoTitle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(211)]
+        public virtual extern bool OpenAfterCreate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(213)]
+        public virtual extern bool PrefRenderShape { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(212)]
+        public virtual extern bool PrefRenderText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(214)]
+        public virtual extern bool PrefRenderImage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(215)]
+        public virtual extern TgtUnitTypeX MeasurementUnit { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(217)]
+        public virtual extern uint BackgroundColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(218)]
+        public virtual extern stdole.IPictureDisp BackgroundImage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(219)]
+        public virtual extern bool PrefProcessAfterEachPage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(220)]
+        public virtual extern TgtBackgroundImageDisplayTypeX BackgroundImageDisplayType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(221)]
+        public virtual extern TRTFProps RTFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(222)]
+        public virtual extern TTXTProps TXTOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(223)]
+        public virtual extern THTMLProps HTMLOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(225)]
+        public virtual extern string PagesToRender { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(226)]
+        public virtual extern TEMFPropsX EMFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(227)]
+        public virtual extern TWMFPropsX WMFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(228)]
+        public virtual extern TTIFFPropsX TIFFOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(240)]
+        public virtual extern TXHTMLPropsX XHTMLOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(241)]
+        public virtual extern TJPEGPropsX JPEGOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(242)]
+        public virtual extern TBMPPropsX BMPOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(243)]
+        public virtual extern TExcelPropsX ExcelOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(244)]
+        public virtual extern TPNGPropsX PNGOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(216)]
+        public virtual extern TgtBorderX PageBorder { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(210)]
+        public virtual extern object InputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(247)]
+        public virtual extern object OutputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
     /// <summary>
     /// TypeLibType 2 marks this class as creatable.
