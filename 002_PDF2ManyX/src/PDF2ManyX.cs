@@ -148,6 +148,33 @@ namespace PDF2ManyX {
             GC.SuppressFinalize(this);
         }
     }
+    internal sealed partial class IgtPDF2ManyXEvents_EventProvider {
+        /// <summary>
+        /// Reached from Dispose, or from the garbage collector. It unadvises every sink still in
+        /// the list and releases the connection point; a finalizer must not throw, so any failure
+        /// is swallowed.
+        /// </summary>
+        ~IgtPDF2ManyXEvents_EventProvider() {
+            Monitor.Enter(this);
+            try {
+                try {
+                    if ((this.m_ConnectionPoint != null)) {
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
+                            IgtPDF2ManyXEvents_SinkHelper tempEntry = ((IgtPDF2ManyXEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                            this.m_ConnectionPoint.Unadvise(tempEntry.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception) {
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+        }
+    }
     /// <summary>
     /// The delegate is not visible to COM.
     /// </summary>
