@@ -48,28 +48,12 @@ namespace PDF2ManyX {
         private ArrayList m_aEventSinkHelpers;
         private UCOMIConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Called lazily from the first add. It finds the connection point identified by the
-        /// byte-built GUID and starts an empty sink list.
+        /// Called lazily from the first add. It finds the connection point for IgtPDF2ManyXEvents
+        /// and starts an empty sink list.
         /// </summary>
         private void Init() {
             UCOMIConnectionPoint tempConnectionPoint;
-            Guid tempGuid = new Guid(new byte[] {
-                    (byte)116,
-                    (byte)44,
-                    (byte)24,
-                    (byte)196,
-                    (byte)180,
-                    (byte)166,
-                    (byte)146,
-                    (byte)65,
-                    (byte)176,
-                    (byte)151,
-                    (byte)42,
-                    (byte)169,
-                    (byte)212,
-                    (byte)246,
-                    (byte)34,
-                    (byte)82});
+            Guid tempGuid = typeof(IgtPDF2ManyXEvents).GUID;
             // If the container does not expose this connection point, the COM failure surfaces
             // here as an exception and no handler is attached.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
