@@ -32,12 +32,12 @@ namespace AxPDF2ManyX
 		public virtual void OnPassword(ref string password, ref bool @continue)
 		{
 			// The handler signature has no ref parameters, so the values ride in this object.
-			IgtPDF2ManyXEvents_OnPasswordEvent tempEvent = new IgtPDF2ManyXEvents_OnPasswordEvent(password, @continue);
-			parent.RaiseOnOnPassword(parent, tempEvent);
+			IgtPDF2ManyXEvents_OnPasswordEvent passwordEvent = new IgtPDF2ManyXEvents_OnPasswordEvent(password, @continue);
+			parent.RaiseOnOnPassword(parent, passwordEvent);
 			// Copy the handlers' edits back so the control sees the host's new password and
 			// continue flag.
-			password = tempEvent.password;
-			@continue = tempEvent.@continue;
+			password = passwordEvent.password;
+			@continue = passwordEvent.@continue;
 		}
 	}
 

@@ -52,12 +52,12 @@ namespace PDF2ManyX {
         /// and starts an empty sink list.
         /// </summary>
         private void Init() {
-            UCOMIConnectionPoint tempConnectionPoint;
-            Guid tempGuid = typeof(IgtPDF2ManyXEvents).GUID;
+            UCOMIConnectionPoint connectionPoint;
+            Guid eventsGuid = typeof(IgtPDF2ManyXEvents).GUID;
             // If the container does not expose this connection point, the COM failure surfaces
             // here as an exception and no handler is attached.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = tempConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public event IgtPDF2ManyXEvents_OnPasswordEventHandler OnPassword {
@@ -71,16 +71,16 @@ namespace PDF2ManyX {
                     if ((this.m_ConnectionPoint == null)) {
                         this.Init();
                     }
-                    IgtPDF2ManyXEvents_SinkHelper tempSinkHelper = new IgtPDF2ManyXEvents_SinkHelper();
-                    int tempCookie;
+                    IgtPDF2ManyXEvents_SinkHelper sinkHelper = new IgtPDF2ManyXEvents_SinkHelper();
+                    int cookie;
                     // Advise runs before the delegate is set, so an OnPassword call that arrives
                     // in that window finds a null delegate and is ignored.
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     // This cookie is the only way to Unadvise this sink later, so it is stored on
                     // the sink itself.
-                    tempSinkHelper.m_dwCookie = tempCookie;
-                    tempSinkHelper.m_OnPasswordDelegate = value;
-                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnPasswordDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     Monitor.Exit(this);
@@ -89,23 +89,23 @@ namespace PDF2ManyX {
             remove {
                 Monitor.Enter(this);
                 try {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempIndex = 0;
-                    if ((tempIndex < tempCount)) {
-                        for (; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
-                            IgtPDF2ManyXEvents_SinkHelper tempEntry = ((IgtPDF2ManyXEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((index < count)) {
+                        for (; (index < count); index = (index + 1)) {
+                            IgtPDF2ManyXEvents_SinkHelper sinkHelper = ((IgtPDF2ManyXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only the first sink whose delegate equals the handler is removed.
                             // Adding one handler twice needs two removes.
-                            if (((tempEntry.m_OnPasswordDelegate != null) 
-                                        && tempEntry.m_OnPasswordDelegate.Equals(value))) {
-                                this.m_aEventSinkHelpers.RemoveAt(tempIndex);
+                            if (((sinkHelper.m_OnPasswordDelegate != null) 
+                                        && sinkHelper.m_OnPasswordDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise runs after RemoveAt, so if it throws, the sink is
                                 // already gone from the list.
-                                this.m_ConnectionPoint.Unadvise(tempEntry.m_dwCookie);
-                                // tempCount is the count taken before the removal, so 1 means the
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // count was taken before the removal, so 1 means the
                                 // list is now empty. The connection point is released and both
                                 // fields are nulled so the next add starts again from Init.
-                                if ((tempCount <= 1)) {
+                                if ((count <= 1)) {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
@@ -143,10 +143,10 @@ namespace PDF2ManyX {
             try {
                 try {
                     if ((this.m_ConnectionPoint != null)) {
-                        int tempCount = this.m_aEventSinkHelpers.Count;
-                        for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
-                            IgtPDF2ManyXEvents_SinkHelper tempEntry = ((IgtPDF2ManyXEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
-                            this.m_ConnectionPoint.Unadvise(tempEntry.m_dwCookie);
+                        int count = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < count); index = (index + 1)) {
+                            IgtPDF2ManyXEvents_SinkHelper sinkHelper = ((IgtPDF2ManyXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     }
