@@ -6,11 +6,10 @@ namespace PDF2ManyX {
     using System.Runtime.InteropServices;
     using System.Threading;
     /// <summary>
-    /// TypeLibType 4096 marks the interface as dispatchable, so events arrive through IDispatch
-    /// using the DispIds below.
+    /// A dispatch interface, so events arrive through IDispatch using the DispIds below.
     /// </summary>
     [ComImport(), Guid("C4182C74-A6B4-4192-B097-2AA9D4F62252"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)4096))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IgtPDF2ManyXEvents {
         /// <summary>
         /// PreserveSig keeps the return HRESULT as is, with no translation into an exception.
@@ -20,7 +19,7 @@ namespace PDF2ManyX {
         void OnPassword([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password, [In, Out] ref bool Continue);
     }
     [ComEventInterface(typeof(IgtPDF2ManyXEvents), typeof(IgtPDF2ManyXEvents_EventProvider))]
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IgtPDF2ManyXEvents_Event {
         event IgtPDF2ManyXEvents_OnPasswordEventHandler OnPassword;
@@ -165,10 +164,9 @@ namespace PDF2ManyX {
     [ComVisible(false)]
     public delegate void IgtPDF2ManyXEvents_OnPasswordEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password, [In, Out] ref bool Continue);
     /// <summary>
-    /// TypeLibType 4160 is dispatchable plus dual, so these methods can be called by vtable or by
-    /// DispId.
+    /// A dual interface, so these methods can be called by vtable or by DispId.
     /// </summary>
-    [ComImport(), Guid("73355322-CF20-4608-BDA4-0EC7399CF6B5"), TypeLibType(((short)4160))]
+    [ComImport(), Guid("73355322-CF20-4608-BDA4-0EC7399CF6B5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDF2ManyX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(201)]
@@ -283,7 +281,7 @@ namespace PDF2ManyX {
         [DispId(247)]
         object OutputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
-    [Guid("E6173BD9-D2E9-4AF8-B8E7-08A774800660"), TypeLibType(((short)4160))]
+    [Guid("E6173BD9-D2E9-4AF8-B8E7-08A774800660"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IgtEMailInfoX {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -305,60 +303,57 @@ namespace PDF2ManyX {
     [ComImport(), Guid("E6173BD9-D2E9-4AF8-B8E7-08A774800660"), CoClass(typeof(TgtEMailInfoXClass))]
     public interface TgtEMailInfoX : IgtEMailInfoX {
     }
-    [Guid("F25C3C19-F7B2-4BD4-AB08-E70FD0F459B9"), TypeLibType(((short)4160))]
+    [Guid("F25C3C19-F7B2-4BD4-AB08-E70FD0F459B9"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TRTFProps {
     }
-    [Guid("8A716B34-D3EE-408C-B5FB-719F7FF1A4A3"), TypeLibType(((short)4160))]
+    [Guid("8A716B34-D3EE-408C-B5FB-719F7FF1A4A3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TTXTProps {
     }
-    [Guid("6EEC7961-DF3C-4D56-90C4-9DA6045B3E0A"), TypeLibType(((short)4160))]
+    [Guid("6EEC7961-DF3C-4D56-90C4-9DA6045B3E0A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface THTMLProps {
     }
-    [Guid("C1829281-CEAD-4996-9ABA-C8B894923F16"), TypeLibType(((short)4160))]
+    [Guid("C1829281-CEAD-4996-9ABA-C8B894923F16"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TEMFPropsX {
     }
-    [Guid("E2ED3488-B55A-4D25-B706-7DBBA44340B3"), TypeLibType(((short)4160))]
+    [Guid("E2ED3488-B55A-4D25-B706-7DBBA44340B3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TWMFPropsX {
     }
-    [Guid("BD914A36-063A-4F17-B4F3-B70567633576"), TypeLibType(((short)4160))]
+    [Guid("BD914A36-063A-4F17-B4F3-B70567633576"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TTIFFPropsX {
     }
-    [Guid("7BD013D5-3235-4663-96A2-9B0203DA1D2A"), TypeLibType(((short)4160))]
+    [Guid("7BD013D5-3235-4663-96A2-9B0203DA1D2A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TXHTMLPropsX {
     }
-    [Guid("994950DD-20F7-4464-A40E-152688FD958F"), TypeLibType(((short)4160))]
+    [Guid("994950DD-20F7-4464-A40E-152688FD958F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TJPEGPropsX {
     }
-    [Guid("78E19D42-88DB-49F6-B174-A2A91EFFE29F"), TypeLibType(((short)4160))]
+    [Guid("78E19D42-88DB-49F6-B174-A2A91EFFE29F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TBMPPropsX {
     }
-    [Guid("27A50889-3121-49D5-A0D1-96C9AF9BF0EC"), TypeLibType(((short)4160))]
+    [Guid("27A50889-3121-49D5-A0D1-96C9AF9BF0EC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TExcelPropsX {
     }
-    [Guid("B572A70A-DD1B-4627-A783-DBCE03A0E2FE"), TypeLibType(((short)4160))]
+    [Guid("B572A70A-DD1B-4627-A783-DBCE03A0E2FE"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TPNGPropsX {
     }
-    [Guid("E51BA9D6-906A-4F4E-87B7-12ACDEB226EB"), TypeLibType(((short)4160))]
+    [Guid("E51BA9D6-906A-4F4E-87B7-12ACDEB226EB"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface TgtBorderX {
     }
-    /// <summary>
-    /// TypeLibType 38 combines creatable, licensed and control.
-    /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    [TypeLibType(((short)38))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     [Guid("220FA48E-FFB5-4AC0-90F8-41A4901B9F78")]
     [ComSourceInterfaces("PDF2ManyX.IgtPDF2ManyXEvents\0\0")]
     public class gtPDF2ManyXClass : IgtPDF2ManyX, gtPDF2ManyX, IgtPDF2ManyXEvents_Event {
@@ -480,12 +475,9 @@ namespace PDF2ManyX {
         [DispId(247)]
         public virtual extern object OutputStream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
-    /// <summary>
-    /// TypeLibType 2 marks this class as creatable.
-    /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("4D81C52B-22E3-406E-82EE-501BF4BDF075")]
     public class TgtEMailInfoXClass : IgtEMailInfoX, TgtEMailInfoX {
         [DispId(210)]
